@@ -190,7 +190,7 @@ namespace AtCoderTestCreate {
 		/// 実行時用フォルダを取得
 		/// </summary>
 		private static string getWorkFolder() {
-			return Directory.Exists(@"D:\WorkFile\") != false ? @"D:\WorkFile\" : @"C:\WorkFile\";
+			return Directory.Exists(@"D:\WorkFile\") ? @"D:\WorkFile\" : @"C:\WorkFile\";
 		}
 
 		// テスト数 変更時のコールバック
