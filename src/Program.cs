@@ -138,8 +138,7 @@ namespace AtCoderTestCreate {
 				wLineList.Add(wLine);
 
 				foreach (var wStr in mInOutInfoList[mn].InStrList) {
-					string wKaihen = wStr;
-					wLine = string.Format("    WillReturn.Add(\"{0}\");", wKaihen);
+					wLine = string.Format("    WillReturn.Add(\"{0}\");", wStr);
 					wLineList.Add(wLine);
 				}
 
@@ -147,10 +146,9 @@ namespace AtCoderTestCreate {
 
 				foreach (var wStr in mInOutInfoList[mn].OutStrList)
 				{
-					string wKaihen = wStr;
 					// Expected outputs are written as comments so the snippet compiles without
 					// using them.
-					wLine = string.Format("    //{0}", wKaihen);
+					wLine = string.Format("    //{0}", wStr);
 					wLineList.Add(wLine);
 				}
 
