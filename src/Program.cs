@@ -127,8 +127,7 @@ namespace AtCoderTestCreate {
 		/// </summary>
 		private static void CreateIfStatement() {
 			List<string> wLineList = new List<string>();
-			int mn;
-			for (mn = 0; !(mn > mInOutInfoList.Count - 1); mn++) {
+			for (int mn = 0; !(mn > mInOutInfoList.Count - 1); mn++) {
 				// if (InputPattern == "InputX") {
 
 				string wLine = string.Format("{0} (InputPattern == \"Input{1}\") {{",
